@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A player card.
+    /// </summary>
+    public class Card
+    {
+    }
+}

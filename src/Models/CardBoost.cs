@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The boost of a player's card.
+    /// </summary>
+    public class CardBoost
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The context in which card boosts apply.
+    /// </summary>
+    public class CardBoostContext
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The image of a card.
+    /// </summary>
+    public class CardImage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The team that cards belong to.
+    /// </summary>
+    public class CardTeam
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The values of a card.
+    /// </summary>
+    public class CardValues
+    {
+    }
+}

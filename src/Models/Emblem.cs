@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A player's emblem.
+    /// </summary>
+    public class Emblem
+    {
+    }
+}

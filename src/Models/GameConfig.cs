@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The game's configuration.
+    /// </summary>
+    public class GameConfig
+    {
+    }
+}

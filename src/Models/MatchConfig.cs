@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The settings of a match.
+    /// </summary>
+    public class MatchConfig
+    {
+    }
+}

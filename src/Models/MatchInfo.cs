@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A match.
+    /// </summary>
+    public class MatchInfo
+    {
+    }
+}

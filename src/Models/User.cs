@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A player.
+    /// </summary>
+    public class User
+    {
+    }
+}

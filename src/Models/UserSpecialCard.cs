@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A player's special card.
+    /// </summary>
+    public class UserSpecialCard
+    {
+    }
+}

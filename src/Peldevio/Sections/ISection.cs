@@ -1,0 +1,9 @@
+namespace Peldevio.Sections
+{
+    /// <summary>
+    /// A section that ISwitcher switches to.
+    /// </summary>
+    public interface ISection
+    {
+    }
+}

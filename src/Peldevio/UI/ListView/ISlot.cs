@@ -1,0 +1,9 @@
+namespace Peldevio.UI.ListView
+{
+    /// <summary>
+    /// A slot of a list view that IUnityWrapConfig builds, fills and clears.
+    /// </summary>
+    public interface ISlot
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Rankings.Models
+{
+    /// <summary>
+    /// A player's ranking.
+    /// </summary>
+    public class Ranking
+    {
+    }
+}

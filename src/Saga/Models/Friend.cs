@@ -1,0 +1,9 @@
+namespace Saga.Models
+{
+    /// <summary>
+    /// A friend in the saga.
+    /// </summary>
+    public class Friend
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Saga.Models
+{
+    /// <summary>
+    /// A saga level.
+    /// </summary>
+    public class Level
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Saga.Models
+{
+    /// <summary>
+    /// The details of a saga level.
+    /// </summary>
+    public class LevelDetail
+    {
+    }
+}

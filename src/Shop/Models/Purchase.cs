@@ -1,0 +1,9 @@
+namespace Shop.Models
+{
+    /// <summary>
+    /// A purchase in the shop.
+    /// </summary>
+    public class Purchase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shop.Models
+{
+    /// <summary>
+    /// An item of the shop.
+    /// </summary>
+    public class ShopItem
+    {
+    }
+}

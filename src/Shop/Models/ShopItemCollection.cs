@@ -1,0 +1,9 @@
+namespace Shop.Models
+{
+    /// <summary>
+    /// The items of the shop.
+    /// </summary>
+    public class ShopItemCollection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shop.Models
+{
+    /// <summary>
+    /// A player's wallet.
+    /// </summary>
+    public class Wallet
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tired.Models
+{
+    /// <summary>
+    /// The doctor's data.
+    /// </summary>
+    public class DoctorInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tired.Models
+{
+    /// <summary>
+    /// The summary of the doctor.
+    /// </summary>
+    public class SummaryInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tournament.Models
+{
+    /// <summary>
+    /// A cup.
+    /// </summary>
+    public class Cup
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tournament.Models
+{
+    /// <summary>
+    /// The states of a cup.
+    /// </summary>
+    public class CupMachine
+    {
+    }
+}

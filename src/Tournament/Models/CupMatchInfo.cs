@@ -1,0 +1,9 @@
+namespace Tournament.Models
+{
+    /// <summary>
+    /// A match of a cup.
+    /// </summary>
+    public class CupMatchInfo
+    {
+    }
+}

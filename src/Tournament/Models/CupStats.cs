@@ -1,0 +1,9 @@
+namespace Tournament.Models
+{
+    /// <summary>
+    /// The stats of a cup.
+    /// </summary>
+    public class CupStats
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tournament.Models
+{
+    /// <summary>
+    /// The tree of a cup.
+    /// </summary>
+    public class CupTree
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace UserChallenges.Models
+{
+    /// <summary>
+    /// A match challenge in the challenge list.
+    /// </summary>
+    public class MatchChallengeItem
+    {
+    }
+}

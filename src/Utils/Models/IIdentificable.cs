@@ -1,0 +1,9 @@
+namespace Utils.Models
+{
+    /// <summary>
+    /// A model that carries an identity.
+    /// </summary>
+    public interface IIdentificable
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Utils.Models
+{
+    /// <summary>
+    /// The base of the models that filters keep or remove.
+    /// </summary>
+    public class Model
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Utils.Remote
+{
+    /// <summary>
+    /// The data of a message sent to or received from the server.
+    /// </summary>
+    public class ApiObject
+    {
+    }
+}

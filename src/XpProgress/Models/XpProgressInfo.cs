@@ -1,0 +1,9 @@
+namespace XpProgress.Models
+{
+    /// <summary>
+    /// A player's xp progress.
+    /// </summary>
+    public class XpProgressInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Youtubers.Models
+{
+    /// <summary>
+    /// The data of the Eldalix channel.
+    /// </summary>
+    public class EldalixChannelInfo
+    {
+    }
+}

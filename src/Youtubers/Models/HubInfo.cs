@@ -1,0 +1,9 @@
+namespace Youtubers.Models
+{
+    /// <summary>
+    /// The data of a youtubers hub.
+    /// </summary>
+    public class HubInfo
+    {
+    }
+}

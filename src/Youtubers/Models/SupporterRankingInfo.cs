@@ -1,0 +1,9 @@
+namespace Youtubers.Models
+{
+    /// <summary>
+    /// The ranking of a youtuber's supporters.
+    /// </summary>
+    public class SupporterRankingInfo
+    {
+    }
+}

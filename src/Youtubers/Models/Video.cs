@@ -1,0 +1,9 @@
+namespace Youtubers.Models
+{
+    /// <summary>
+    /// A youtuber's video.
+    /// </summary>
+    public class Video
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Youtubers.Models
+{
+    /// <summary>
+    /// A youtuber's data.
+    /// </summary>
+    public class YoutuberInfo
+    {
+    }
+}
