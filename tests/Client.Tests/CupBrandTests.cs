@@ -14,7 +14,7 @@ public class CupBrandTests
     {
         Assert.Equal(CupBrand.Unlimited, UserChallenges.Config.MatchConfig.GameType);
 
-        var values = typeof(CupBrand).GetFields().Select(field => (string)field.GetRawConstantValue()).ToList();
+        var values = typeof(CupBrand).GetFields().Select(Constants.Value).ToList();
         Assert.Equal(values.Count, values.Distinct().Count());
     }
 }

@@ -11,7 +11,7 @@ public class DoorTests
     [Fact]
     public void ViewNamesAreDistinct()
     {
-        var values = typeof(Utils.WebGL.Door).GetFields().Select(field => (string)field.GetRawConstantValue()).ToList();
+        var values = typeof(Utils.WebGL.Door).GetFields().Select(Constants.Value).ToList();
 
         Assert.Equal(values.Count, values.Distinct().Count());
     }
